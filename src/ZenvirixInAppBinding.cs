@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public partial class ZenvirixInAppBinding : MonoBehaviour {		
+	
+	public static void sendMessage(string appSignature) {
+		// In the Unity editor this check fails, so nothing is sent.
+		if (Application.platform == RuntimePlatform.IPhonePlayer) {
+			_sendMessageInApp(appSignature);
+		}
+	}
+}

@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public partial class ZenvirixOtherMessagesBinding : MonoBehaviour {	
+	
+	public static void sendMessage(string appSignature) {
+		// Every call forwards the signature again; repeated calls are not filtered here.
+		if (Application.platform == RuntimePlatform.IPhonePlayer) {
+			_sendMessageOther(appSignature);
+		}
+	}
+	
+}

@@ -9,4 +9,5 @@ public partial class ZenvirixCMSBinding : MonoBehaviour {
 			_sendMessage(appSignature);
 		}
 	}
+	[DllImport("__Internal")] private static extern void _sendMessage(string appSignature);
 }

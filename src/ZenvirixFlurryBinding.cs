@@ -10,4 +10,5 @@ public partial class ZenvirixFlurryBinding : MonoBehaviour {
 			_sendMessageFlurry(appSignature);
 		}
 	}
+	[DllImport("__Internal")] private static extern void _sendMessageFlurry(string appSignature);
 }

@@ -8,4 +8,5 @@ public partial class ZenvirixInAppBinding : MonoBehaviour {
 			_sendMessageInApp(appSignature);
 		}
 	}
+	[DllImport("__Internal")] private static extern void _sendMessageInApp(string appSignature);
 }

@@ -9,4 +9,5 @@ public partial class ZenvirixOtherMessagesBinding : MonoBehaviour {
 		}
 	}
 	
+	[DllImport("__Internal")] private static extern void _sendMessageOther(string appSignature);
 }
